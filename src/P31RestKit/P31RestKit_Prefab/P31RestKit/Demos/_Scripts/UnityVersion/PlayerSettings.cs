@@ -1,0 +1,9 @@
+using UnityEngine;
+
+
+public enum WaterQuality
+{
+	High = 2,
+	Medium = 1,
+	Low = 0,
+}

@@ -1,0 +1,7 @@
+// Stands in for Unity's engine, which does not run here.
+namespace UnityEngine
+{
+	public class Texture2D
+	{
+	}
+}

@@ -1,6 +1,3 @@
-using UnityEngine;
-
-
 public enum WaterQuality
 {
 	High = 2,

@@ -12,7 +12,7 @@ namespace Prime31
 	public enum FacebookSessionLoginBehavior
 	{
 		SSO_ONLY,
-	    SSO_WITH_FALLBACK,
+		SSO_WITH_FALLBACK,
 		SUPPRESS_SSO
 	}
 }
